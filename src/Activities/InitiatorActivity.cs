@@ -1,0 +1,8 @@
+using System.Workflow.ComponentModel;
+
+namespace MIBERA.Workflow.Activities
+{
+    public class InitiatorActivity : Activity
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Workflow.Activities;
+using MIBERA.Workflow.DocumentBase;
+
+namespace MIBERA.Workflow.Activities
+{
+    public class RejectDocumentActivity : HandleExternalEventActivity
+    {
+        public string ActionTitle { get; set; }
+        public IDocument Document { get; set; }
+    }
+}

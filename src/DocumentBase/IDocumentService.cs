@@ -1,0 +1,11 @@
+using System;
+
+namespace MIBERA.Workflow.DocumentBase
+{
+    public interface IDocumentService
+    {
+        event EventHandler RaiseApproveDocumentWorkflowEvent;
+        event EventHandler RaiseRejectDocumentWorkflowEvent;
+        event EventHandler RaiseAssignDocumentWorkflowEvent;
+    }
+}
