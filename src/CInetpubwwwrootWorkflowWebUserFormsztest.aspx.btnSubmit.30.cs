@@ -258,7 +258,7 @@ namespace MIBERA
             // rejectDocumentActivity1
             // 
             this.rejectDocumentActivity1.ActionTitle = "Reject";
-            this.rejectDocumentActivity1.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity1.Document = null;
             this.rejectDocumentActivity1.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity1.Name = "rejectDocumentActivity1";
@@ -266,7 +266,7 @@ namespace MIBERA
             // approveDocumentActivity1
             // 
             this.approveDocumentActivity1.ActionTitle = "Approve";
-            this.approveDocumentActivity1.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity1.Document = null;
             this.approveDocumentActivity1.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity1.Name = "approveDocumentActivity1";
@@ -287,7 +287,7 @@ namespace MIBERA
             activitybind1.Path = "EmployeeName";
             this.autoAssignActivity1.ManagerUserName = null;
             this.autoAssignActivity1.Name = "autoAssignActivity1";
-            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind1);
             // 
             // listenActivity1
             // 
@@ -319,7 +319,7 @@ namespace MIBERA
             // rejectDocumentActivity2
             // 
             this.rejectDocumentActivity2.ActionTitle = "Reject";
-            this.rejectDocumentActivity2.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.rejectDocumentActivity2.Document = null;
             this.rejectDocumentActivity2.EventName = "RaiseRejectDocumentWorkflowEvent";
             this.rejectDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.rejectDocumentActivity2.Name = "rejectDocumentActivity2";
@@ -327,7 +327,7 @@ namespace MIBERA
             // approveDocumentActivity2
             // 
             this.approveDocumentActivity2.ActionTitle = "Approve";
-            this.approveDocumentActivity2.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.approveDocumentActivity2.Document = null;
             this.approveDocumentActivity2.EventName = "RaiseApproveDocumentWorkflowEvent";
             this.approveDocumentActivity2.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
             this.approveDocumentActivity2.Name = "approveDocumentActivity2";
@@ -373,7 +373,7 @@ namespace MIBERA
             // 
             // assignDocumentActivity1
             // 
-            this.assignDocumentActivity1.Document = ((MIBERA.Workflow.DocumentBase.IDocument)(null));
+            this.assignDocumentActivity1.Document = null;
             this.assignDocumentActivity1.EmployeeName = null;
             this.assignDocumentActivity1.EventName = "RaiseAssignDocumentWorkflowEvent";
             this.assignDocumentActivity1.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
@@ -401,7 +401,7 @@ namespace MIBERA
             activitybind2.Name = "MyWorkflow";
             activitybind2.Path = "Initiator";
             workflowparameterbinding1.ParameterName = "username";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.WebService.ParameterBindings.Add(workflowparameterbinding1);
             this.WebService.URL = "http://localhost/Workflow/WS/WFLUtilityService.asmx";
             this.WebService.WebMethods = "GetDirectManager";
@@ -477,7 +477,7 @@ namespace MIBERA
             list2.Add(parameter6);
             list2.Add(parameter7);
             list2.Add(parameter8);
-            this.importPageActivity1.DynamicProperties = ((System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>)(list2));
+            this.importPageActivity1.DynamicProperties = list2;
             this.importPageActivity1.FilePath = "C:\\inetpub\\wwwroot\\Workflow\\web\\userforms\\ztest.aspx";
             this.importPageActivity1.Name = "importPageActivity1";
             // 
@@ -496,7 +496,7 @@ namespace MIBERA
             this.Activities.Add(this.initiatorActivity1);
             this.Activities.Add(this.assignDocumentActivity1);
             this.Activities.Add(this.parallelActivity1);
-            this.Category = ((MIBERA.Workflow.DocumentBase.Category)(MIBERA.Workflow.DocumentBase.Category.General));
+            this.Category = MIBERA.Workflow.DocumentBase.Category.General;
             this.Name = "MyWorkflow";
             this.CanModifyActivities = false;
 
